@@ -1,0 +1,11 @@
+namespace GarneNo.Rett
+{
+    public enum ErrorType
+    {
+        InvalidSignature,
+        Undecodable,
+        Expired,
+        TimestampOutOfSync,
+        Revoked
+    }
+}

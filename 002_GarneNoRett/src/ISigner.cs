@@ -1,0 +1,7 @@
+namespace GarneNo.Rett
+{
+    public interface ISigner : IVerifier
+    {
+        byte[] Sign<T>(T data);
+    }
+}

@@ -1,0 +1,7 @@
+namespace GarneNo.Rett
+{
+    public interface IVerifier
+    {
+        T Verify<T>(byte[] signed);
+    }
+}

@@ -1,0 +1,10 @@
+namespace GarneNo.Rett.Serializer
+{
+    [System.Serializable]
+    internal class SignatureWrapper<T>
+    {
+        public string Signature { get; set; }
+
+        public T Data { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace GarneNo.Rett
+{
+    public class UndecodableLicenseException : LicenseException
+    {
+        public UndecodableLicenseException() : base(ErrorType.Undecodable, "The license you provided was undecodable.")
+        {
+
+        }
+    }
+}
