@@ -1,0 +1,9 @@
+namespace Wix.Win8SetupBootstrapper.Enums
+{
+    public enum BurnInstallationState
+    {
+        NotPresent,
+        NotInstalled,
+        Installed
+    }
+}

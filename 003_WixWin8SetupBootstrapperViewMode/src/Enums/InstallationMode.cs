@@ -1,0 +1,8 @@
+namespace Wix.Win8SetupBootstrapper.Enums
+{
+    public enum InstallationMode
+    {
+        Install,
+        Uninstall
+    }
+}

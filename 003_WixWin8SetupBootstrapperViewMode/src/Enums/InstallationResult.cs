@@ -1,0 +1,9 @@
+namespace Wix.Win8SetupBootstrapper.Enums
+{
+    public enum InstallationResult
+    {
+        Success,
+        Restart,
+        Error
+    }
+}
