@@ -1,5 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
+using Microsoft.Tools.WindowsInstallerXml.Bootstrapper;
 using Wix.Win8SetupBootstrapper.Enums;
 using Wix.Win8SetupBootstrapper.ViewModels;
 
@@ -25,6 +26,15 @@ namespace Wix.Win8SetupBootstrapper.Views
 
         private void Next_Click(object sender, RoutedEventArgs e)
         {
+            ViewModel.SetNextPage();
+        }
+
+        private void Uninstall_Click(object sender, RoutedEventArgs e)
+        {
+            // The plan handlers read the action from NextAction, and the result pages follow
+            // UninstallMode, so both name the uninstall before the command plans it.
+            ViewModel.NextAction = LaunchAction.Uninstall;
+            ViewModel.UninstallMode = true;
             ViewModel.SetNextPage();
         }
 
