@@ -32,7 +32,10 @@ namespace Wix.Win8SetupBootstrapper
         /// <summary>True when the command asks for no full UI: no window and no pages.</summary>
         public static bool IsSilentMode { get; private set; }
 
-        /// <summary>True with the command-line switch /update: the setup applies without a click.</summary>
+        /// <summary>
+        /// True with the command-line switch /updatemode: the setup applies without a click. The
+        /// engine keeps /update for itself and does not pass it on.
+        /// </summary>
         public static bool IsUpdateMode { get; private set; }
 
         public static bool ShutdownSent { get; set; }
@@ -48,7 +51,7 @@ namespace Wix.Win8SetupBootstrapper
             Model = this;
             BootstrapperDispatcher = Dispatcher.CurrentDispatcher;
             IsSilentMode = Command.Display != Display.Full;
-            IsUpdateMode = Command.GetCommandLineArgs().Any(arg => arg.TrimStart('/', '-').Equals("update", StringComparison.OrdinalIgnoreCase));
+            IsUpdateMode = Command.GetCommandLineArgs().Any(arg => arg.TrimStart('/', '-').Equals("updatemode", StringComparison.OrdinalIgnoreCase));
 
             var rootView = new RootView();
             _rootViewModel = new RootViewModel(rootView, this);

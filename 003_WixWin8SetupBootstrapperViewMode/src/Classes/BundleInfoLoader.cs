@@ -17,6 +17,8 @@ namespace Wix.Win8SetupBootstrapper.Classes
             var folder = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
             var data = XDocument.Load(Path.Combine(folder, "BootstrapperApplicationData.xml"));
             var bundleInfo = new BundleInfo();
+            // WiX writes feature rows only for an MsiPackage authored with EnableFeatureSelection="yes".
+            var features = data.Descendants(DataNamespace + "WixPackageFeatureInfo").ToList();
 
             bundleInfo.Packages.AddRange(data.Descendants(DataNamespace + "WixPackageProperties").Select(e => new PackageInfo
             {
@@ -24,10 +26,10 @@ namespace Wix.Win8SetupBootstrapper.Classes
                 DisplayName = (string)e.Attribute("DisplayName"),
                 Description = (string)e.Attribute("Description"),
                 Vital = (string)e.Attribute("Vital"),
-                EnableFeatureSelection = (string)e.Attribute("EnableFeatureSelection")
+                EnableFeatureSelection = features.Any(f => (string)f.Attribute("Package") == (string)e.Attribute("Package")) ? "yes" : "no"
             }));
 
-            bundleInfo.PackageFeatures.AddRange(data.Descendants(DataNamespace + "WixPackageFeatureInfo").Select(e => new PackageFeatureInfo
+            bundleInfo.PackageFeatures.AddRange(features.Select(e => new PackageFeatureInfo
             {
                 PackageId = (string)e.Attribute("Package"),
                 FeatureId = (string)e.Attribute("Feature"),

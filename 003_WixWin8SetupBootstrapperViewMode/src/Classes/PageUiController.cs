@@ -31,19 +31,38 @@ namespace Wix.Win8SetupBootstrapper.Classes
         public override void SetFirstPage()
         {
             // The checks wait for Windows Installer and for open dialogs, so they run off the UI
-            // thread; each shows its dialog through the dispatcher.
+            // thread; each shows its dialog through the dispatcher. The view model keeps one
+            // dialog open at a time, so each check starts only once the previous one's dialog, if
+            // any, has been answered. CheckForActiveOutlook comes last: in update mode it, or its
+            // dialog, moves to the progress page, which plans and applies.
+            Action[] checks =
+            {
+                _viewModel.CheckNewerVersionInstalled,
+                _viewModel.CheckLicenseExpired,
+                () => _viewModel.CheckOutlookInstalled(),
+                _viewModel.CheckSystemRebootPending,
+                _viewModel.CheckMSIActive,
+                _viewModel.CheckForActiveOutlook
+            };
             Task.Run(() =>
             {
-                _viewModel.CheckNewerVersionInstalled();
-                _viewModel.CheckOutlookInstalled();
-                _viewModel.CheckForActiveOutlook();
-                _viewModel.CheckSystemRebootPending();
-                _viewModel.CheckMSIActive();
-                _viewModel.CheckLicenseExpired();
-            }).ContinueWith(checks =>
-            {
-                // In update mode CheckForActiveOutlook, or its dialog, moves to the progress page.
-                if (!WixBootstrapper.IsUpdateMode)
+                foreach (var check in checks)
+                {
+                    if (WixBootstrapper.ShutdownSent)
+                    {
+                        return;
+                    }
+                    check();
+                    // Lets the dispatcher open the dialog that the check queued, then waits until it
+                    // is answered.
+                    WixBootstrapper.BootstrapperDispatcher.Invoke((Action)(() => { }));
+                    while (!_viewModel.WaitForErrorMessageQueue())
+                    {
+                        // Each pass waits about 200 ms while a dialog is open.
+                    }
+                }
+
+                if (!WixBootstrapper.IsUpdateMode && !WixBootstrapper.ShutdownSent)
                 {
                     WixBootstrapper.BootstrapperDispatcher.BeginInvoke((Action)(() => SetPage(FirstPageForMode())));
                 }
@@ -74,6 +93,8 @@ namespace Wix.Win8SetupBootstrapper.Classes
             view.DataContext = _viewModel;
             _viewModel.CurrentControl = view;
             LanguageManager.UpdateLang(view);
+            // The title and subtitle follow the mode, which detection and the pages may change.
+            _viewModel.UpdateLang(this, new UpdateLangEventArgs());
 
             // In update mode nobody clicks: the progress page plans, and PlanComplete applies.
             if (page == Pages.ProgressPage && WixBootstrapper.IsUpdateMode)

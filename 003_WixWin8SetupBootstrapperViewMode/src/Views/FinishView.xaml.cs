@@ -22,6 +22,7 @@ namespace Wix.Win8SetupBootstrapper.Views
             {
                 ResultText.Tag = "Result" + ViewModel.InstallationResult;
                 ResultText.Text = ViewModel.InstallationResult.ToString();
+                RestartButton.Visibility = ViewModel.InstallationResult == InstallationResult.Restart ? Visibility.Visible : Visibility.Collapsed;
             };
         }
 
@@ -37,6 +38,15 @@ namespace Wix.Win8SetupBootstrapper.Views
 
         private void Close_Click(object sender, RoutedEventArgs e)
         {
+            ViewModel.RequestCancel(false);
+        }
+
+        /// <summary>
+        /// Closes as Close does, and the engine then restarts the machine on shutdown.
+        /// </summary>
+        private void Restart_Click(object sender, RoutedEventArgs e)
+        {
+            ViewModel.RestartRequired = true;
             ViewModel.RequestCancel(false);
         }
     }

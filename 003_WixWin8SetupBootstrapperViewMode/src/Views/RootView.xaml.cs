@@ -33,7 +33,8 @@ namespace Wix.Win8SetupBootstrapper.Views
                 if (!WixBootstrapper.ShutdownSent)
                 {
                     e.Cancel = true;
-                    ViewModel.RequestCancel(true);
+                    // On a finish page the close box acts as its Close button; before it, it cancels.
+                    ViewModel.RequestCancel(!(ViewModel.CurrentControl is FinishView));
                 }
             };
         }
