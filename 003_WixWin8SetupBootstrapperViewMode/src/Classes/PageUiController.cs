@@ -1,6 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using System.Windows;
+using System.Windows.Threading;
 using Wix.Win8SetupBootstrapper.Enums;
 using Wix.Win8SetupBootstrapper.ViewModels;
 using Wix.Win8SetupBootstrapper.Views;
@@ -55,7 +56,7 @@ namespace Wix.Win8SetupBootstrapper.Classes
                     check();
                     // Lets the dispatcher open the dialog that the check queued, then waits until it
                     // is answered.
-                    WixBootstrapper.BootstrapperDispatcher.Invoke((Action)(() => { }));
+                    WixBootstrapper.BootstrapperDispatcher.Invoke((Action)(() => { }), DispatcherPriority.Normal);
                     while (!_viewModel.WaitForErrorMessageQueue())
                     {
                         // Each pass waits about 200 ms while a dialog is open.
