@@ -507,11 +507,11 @@ namespace Wix.Win8SetupBootstrapper.ViewModels
                                                        {
                                                            IsSelected = true
                                                        };
-                // Every feature's PackageId must belong to a package kept in PackagesList above.
-                // First throws InvalidOperationException when none matches.
+                // A feature whose package was dropped from PackagesList above has no parent and
+                // is not listed.
                 var parent =
                     PackagesList
-                    .First(e => e.PackageId == feature.PackageId);
+                    .FirstOrDefault(e => e.PackageId == feature.PackageId);
 
                 // Features start hidden and only the two rules below can show them. The later rule
                 // wins on IsEnabled: a product feature whose Display value is in the list ends up
@@ -551,7 +551,7 @@ namespace Wix.Win8SetupBootstrapper.ViewModels
                 }
 
 
-                if (featureItem.VisibilityStatus != Visibility.Hidden)
+                if (parent != null && featureItem.VisibilityStatus != Visibility.Hidden)
                 {
                     parent.FeaturesList.Add(featureItem);
                 }
@@ -1045,7 +1045,7 @@ namespace Wix.Win8SetupBootstrapper.ViewModels
             }
 
             var bundlevar = GetProductVersionFromBundle();
-            Bootstrapper.Engine.Log(LogLevel.Verbose, "BundleVersion=" + bundlevar.ToString());
+            Bootstrapper.Engine.Log(LogLevel.Verbose, "BundleVersion=" + bundlevar);
             // DetectRelatedMsiPackage sets PreviousMSIVersion when a matching related MSI was
             // seen. Otherwise, and only while InstallDir is still empty, it falls back to the
             // previous product version held by WixBootstrapper. After that it falls back to the
@@ -1092,7 +1092,7 @@ namespace Wix.Win8SetupBootstrapper.ViewModels
             }
             Bootstrapper.Engine.Log(LogLevel.Verbose, "PreviousMSIVersion=" + PreviousMSIVersion);
 
-            if (bundlevar.CompareTo(PreviousMSIVersion) == 0)
+            if (bundlevar != null && bundlevar.CompareTo(PreviousMSIVersion) == 0)
             {
                 Bootstrapper.Engine.Log(LogLevel.Standard, "Bootstrapper_DetectComplete PreviousVersionNumber identical to ThisVersionNumber: " + ThisVersionNumber );
                 // Only a plain install of the same version becomes Repair. Uninstall keeps its
@@ -1751,35 +1751,37 @@ namespace Wix.Win8SetupBootstrapper.ViewModels
                             if (WixBootstrapper.MyDirExists(newFolderTarget))
                             {
                                 WixBootstrapper.Model.Engine.Log(LogLevel.Verbose, "Error: folder to rename to already exists: " + newFolderTarget);
-                                return;
                             }
-                            InstallDirIsInUse = false;
-                            try
+                            else
                             {
-                                Directory.Move(WixBootstrapper.InstallDir, newFolderTarget);
-                            }
-                            catch (Exception ex)
-                            {
-                                WixBootstrapper.Model.Engine.Log(LogLevel.Verbose, 
-                                    "Exception trying to rename folder: " + WixBootstrapper.InstallDir 
-                                             + " to: " + newFolderTarget);
-                                WixBootstrapper.Model.Engine.Log(LogLevel.Verbose, "Exception message: " + ex.Message);
-                                InstallDirIsInUse = true;
-                            }
-                            // Moves back only if the first rename succeeded. A failure here leaves
-                            // the folder under the probe name and is only logged.
-                            if (WixBootstrapper.MyDirExists(newFolderTarget))
-                            {
+                                InstallDirIsInUse = false;
                                 try
                                 {
-                                    Directory.Move(newFolderTarget, WixBootstrapper.InstallDir);
+                                    Directory.Move(WixBootstrapper.InstallDir, newFolderTarget);
                                 }
                                 catch (Exception ex)
                                 {
-                                    WixBootstrapper.Model.Engine.Log(LogLevel.Verbose,
-                                        "Error exception trying to rename back folder: " + newFolderTarget
-                                                 + " to: " + WixBootstrapper.InstallDir);
+                                    WixBootstrapper.Model.Engine.Log(LogLevel.Verbose, 
+                                        "Exception trying to rename folder: " + WixBootstrapper.InstallDir 
+                                                 + " to: " + newFolderTarget);
                                     WixBootstrapper.Model.Engine.Log(LogLevel.Verbose, "Exception message: " + ex.Message);
+                                    InstallDirIsInUse = true;
+                                }
+                                // Moves back only if the first rename succeeded. A failure here leaves
+                                // the folder under the probe name and is only logged.
+                                if (WixBootstrapper.MyDirExists(newFolderTarget))
+                                {
+                                    try
+                                    {
+                                        Directory.Move(newFolderTarget, WixBootstrapper.InstallDir);
+                                    }
+                                    catch (Exception ex)
+                                    {
+                                        WixBootstrapper.Model.Engine.Log(LogLevel.Verbose,
+                                            "Error exception trying to rename back folder: " + newFolderTarget
+                                                     + " to: " + WixBootstrapper.InstallDir);
+                                        WixBootstrapper.Model.Engine.Log(LogLevel.Verbose, "Exception message: " + ex.Message);
+                                    }
                                 }
                             }
                         }
@@ -2349,9 +2351,12 @@ namespace Wix.Win8SetupBootstrapper.ViewModels
             finally
             {
                 if (mutex != null)
+                {
                     if (isFree)
                         // don't forget we may need to call this multiple times again if the MSI call that opened it is impatient.
                         mutex.ReleaseMutex();
+                    mutex.Dispose();
+                }
             }
 
             return isFree;
