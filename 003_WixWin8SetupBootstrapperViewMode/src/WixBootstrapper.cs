@@ -102,11 +102,8 @@ namespace Wix.Win8SetupBootstrapper
         /// </summary>
         public static string GetRegvalueContent(string hive, string key, string valueName)
         {
-            using (var subKey = OpenRegkey(hive, key))
-            {
-                var value = subKey == null ? null : subKey.GetValue(valueName);
-                return value == null ? string.Empty : value.ToString();
-            }
+            var value = ReadRegvalue(hive, key, valueName);
+            return value == null ? string.Empty : value.ToString();
         }
 
         public static bool RegkeyExists(string hive, string key)
@@ -122,11 +119,8 @@ namespace Wix.Win8SetupBootstrapper
         /// </summary>
         public static bool RegvalueExists(string hive, string key, string valueName, string valueContent)
         {
-            using (var subKey = OpenRegkey(hive, key))
-            {
-                var value = subKey == null ? null : subKey.GetValue(valueName);
-                return value != null && (string.IsNullOrEmpty(valueContent) || value.ToString() == valueContent);
-            }
+            var value = ReadRegvalue(hive, key, valueName);
+            return value != null && (string.IsNullOrEmpty(valueContent) || value.ToString() == valueContent);
         }
 
         public static string TrailingBackslash(string path)
@@ -162,6 +156,17 @@ namespace Wix.Win8SetupBootstrapper
         public static bool MyFileExists(string path)
         {
             return File.Exists(path);
+        }
+
+        /// <summary>
+        /// The value, or null where the key or the value is absent.
+        /// </summary>
+        private static object ReadRegvalue(string hive, string key, string valueName)
+        {
+            using (var subKey = OpenRegkey(hive, key))
+            {
+                return subKey == null ? null : subKey.GetValue(valueName);
+            }
         }
 
         /// <summary>

@@ -93,7 +93,7 @@ namespace Wix.Win8SetupBootstrapper.Classes
             CurrentPage = page;
             view.DataContext = _viewModel;
             _viewModel.CurrentControl = view;
-            LanguageManager.UpdateLang(view);
+            _viewModel.UpdateLang();
             // The title and subtitle follow the mode, which detection and the pages may change.
             _viewModel.UpdateLang(this, new UpdateLangEventArgs());
 
