@@ -29,7 +29,7 @@ namespace Wix.Win8SetupBootstrapper.ViewModels
         private readonly RootView _rootView;
         private FrameworkElement _currentControl;
         private BundleInfo _bundleInfo;
-        public PageController _pageController;
+        private PageController _pageController;
         private TransitionType _transitionType;
         /// <summary>
         /// Filled during detection and read during planning.
@@ -247,7 +247,7 @@ namespace Wix.Win8SetupBootstrapper.ViewModels
                 ThisVersionNumber = baseversion;
                 if (!String.IsNullOrEmpty(buildversion))
                 {
-                    ThisVersionNumberFull = baseversion + "." + buildversion;;
+                    ThisVersionNumberFull = baseversion + "." + buildversion;
                 } else {
                     ThisVersionNumberFull = baseversion;
                 }
@@ -1525,12 +1525,12 @@ namespace Wix.Win8SetupBootstrapper.ViewModels
                                               {
                                                   // The link comes from the language resources and is
                                                   // opened through the shell. The setup then quits.
-                                                  var cliekcurl = LanguageManager.ResolveText("VisitBelvirenShopURL");
+                                                  var shopUrl = LanguageManager.ResolveText("VisitBelvirenShopURL");
                                                   Bootstrapper.Engine.Log(LogLevel.Standard, 
-                                                      "User chose to visit BelvirenShop at: " + cliekcurl);
-                                                  if (!String.IsNullOrEmpty(cliekcurl))
+                                                      "User chose to visit BelvirenShop at: " + shopUrl);
+                                                  if (!String.IsNullOrEmpty(shopUrl))
                                                   {
-                                                      var processStartInfo = new ProcessStartInfo(cliekcurl);
+                                                      var processStartInfo = new ProcessStartInfo(shopUrl);
                                                       Process.Start(processStartInfo);
                                                   }
 
@@ -1585,7 +1585,7 @@ namespace Wix.Win8SetupBootstrapper.ViewModels
                 WixBootstrapper.Model.Engine.Log(LogLevel.Verbose,
                                               "BundleVariable " + varname + "=" +
                                               WixBootstrapper.Model.Engine.StringVariables[varname]);
-                return (WixBootstrapper.Model.Engine.StringVariables[varname]).ToString();
+                return WixBootstrapper.Model.Engine.StringVariables[varname];
             }
             WixBootstrapper.Model.Engine.Log(LogLevel.Verbose,
                                                                   "BundleVariable not found: " + varname);
@@ -1722,7 +1722,7 @@ namespace Wix.Win8SetupBootstrapper.ViewModels
             var WPrincipal = new WindowsPrincipal(WindowsIdentity.GetCurrent());
             // Under UAC, a non-elevated token is not in the Administrators role here, so the
             // folder probe below runs only when elevated.
-            var isAdmin = (WPrincipal.IsInRole(WindowsBuiltInRole.Administrator)) ? true : false;
+            var isAdmin = WPrincipal.IsInRole(WindowsBuiltInRole.Administrator);
             Outlook2010IsRunning = false;
             CheckOutlookRunning();
 
@@ -1892,9 +1892,6 @@ namespace Wix.Win8SetupBootstrapper.ViewModels
                     outlook2016arch = outlook2016arch_X64;
                 }
 
-                var outlookRegistry2010 = WixBootstrapper.GetRegvalueContent("HKLM", @"SOFTWARE\Classes\Outlook.Application.14\CLSID", "");
-                var outlookRegistry2013 = WixBootstrapper.GetRegvalueContent("HKLM", @"SOFTWARE\Classes\Outlook.Application.15\CLSID", "");
-                var outlookRegistry2016 = WixBootstrapper.GetRegvalueContent("HKLM", @"SOFTWARE\Classes\Outlook.Application.16\CLSID", "");
                 var Outlook2010ExePath_x86 = string.Empty;
                 var Outlook2013ExePath_x86 = string.Empty;
                 var Outlook2016ExePath_x86 = string.Empty;
